@@ -1,0 +1,14 @@
+using System;
+
+namespace LiveDanteExpansion.ViewModels
+{
+
+    internal class AssemblyInfoAttribute : Attribute
+    {
+
+        public AssemblyInfoAttribute ( string str )
+        {
+        }
+    }
+
+}
